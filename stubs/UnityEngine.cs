@@ -57,7 +57,7 @@ namespace UnityEngine.SceneManagement
 {
     public static class SceneManager
     {
-        public static void LoadScene(string name) { System.Console.WriteLine("Loaded scene " + name); }
+        public static void LoadScene(string name) { Console.WriteLine("Loaded scene " + name); }
     }
 }
 
